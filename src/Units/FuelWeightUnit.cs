@@ -1,0 +1,11 @@
+namespace Telrebex.Flight.Recorder.Units {
+	/// <summary>
+	/// Values start at 0 in declaration order; reordering renumbers them.
+	/// </summary>
+	internal enum FuelWeightUnit : int {
+		Pounds,
+		Kilogramms,
+		GallonsJetA,
+		GallonsAvgas
+	}
+}

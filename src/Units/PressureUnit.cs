@@ -1,0 +1,9 @@
+namespace Telrebex.Flight.Recorder.Units {
+	/// <summary>
+	/// Values start at 0 in declaration order; reordering renumbers them.
+	/// </summary>
+	internal enum PressureUnit : int {
+		InchesOfMercury,
+		HectoPascals
+	}
+}

@@ -1,0 +1,10 @@
+namespace Telrebex.Flight.Recorder.Units {
+	/// <summary>
+	/// Values start at 0 in declaration order; reordering renumbers them.
+	/// </summary>
+	internal enum SpeedUnit : int {
+		Knots,
+		KilometerPerHour,
+		MilesPerHour
+	}
+}
