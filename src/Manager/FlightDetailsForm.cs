@@ -430,6 +430,10 @@ namespace Telrebex.Flight.Recorder.Manager
             _flight = flight;
             _settings = settings;
 
+            // Mono rebinds a grid when its handle is made and drops the generated columns, so the
+            // handle is made before the grid is bound.
+            var gridHandle = GridFlightEvents.Handle;
+
             // Details must be filled before the dialog is shown, so the grid is bound before its
             // first paint.
             InitializeDetails();

@@ -1069,7 +1069,8 @@ namespace Telrebex.Flight.Recorder.Manager
                 var files = new List<string>();
                 for (var i = 1; i < arguments.Length; i++)
                 {
-                    if ((arguments[i].StartsWith("/")) || (arguments[i].StartsWith("-")) || string.IsNullOrEmpty(arguments[i]))
+                    // "/" starts a switch only where it does not start an absolute path.
+                    if ((arguments[i].StartsWith("/") && Path.DirectorySeparatorChar != '/') || (arguments[i].StartsWith("-")) || string.IsNullOrEmpty(arguments[i]))
                     {
                         continue;
                     }
