@@ -93,8 +93,9 @@ namespace Telrebex.Flight.Recorder.Units
 		}
 
 		/// <summary>
-		/// Converts through pounds. On the way in, each other unit is divided by its factor, and on
-		/// the way out it is multiplied. Every step truncates to an integer.
+		/// Converts through pounds. On the way in, kilogramms are divided by their factor and gallons
+		/// multiplied by theirs (pounds per gallon); on the way out the other way round. Every step
+		/// truncates to an integer.
 		/// </summary>
 		public static int ConvertFuelWeight(int weight, FuelWeightUnit sourceUnit, FuelWeightUnit destinationUnit)
 		{
@@ -103,15 +104,15 @@ namespace Telrebex.Flight.Recorder.Units
 			switch (sourceUnit)
 			{
 				case FuelWeightUnit.Kilogramms: weight = (int)(weight / PoundsToKilogramm); break;
-				case FuelWeightUnit.GallonsAvgas: weight = (int)(weight / PoundsToGallonsAvgas); break;
-				case FuelWeightUnit.GallonsJetA: weight = (int)(weight / PoundsToGallonsJetA); break;
+				case FuelWeightUnit.GallonsAvgas: weight = (int)(weight * PoundsToGallonsAvgas); break;
+				case FuelWeightUnit.GallonsJetA: weight = (int)(weight * PoundsToGallonsJetA); break;
 			}
 
 			switch (destinationUnit)
 			{
 				case FuelWeightUnit.Kilogramms: weight = (int)(weight * PoundsToKilogramm); break;
-				case FuelWeightUnit.GallonsAvgas: weight = (int)(weight * PoundsToGallonsAvgas); break;
-				case FuelWeightUnit.GallonsJetA: weight = (int)(weight * PoundsToGallonsJetA); break;
+				case FuelWeightUnit.GallonsAvgas: weight = (int)(weight / PoundsToGallonsAvgas); break;
+				case FuelWeightUnit.GallonsJetA: weight = (int)(weight / PoundsToGallonsJetA); break;
 			}
 
 			return weight;
