@@ -608,6 +608,9 @@ namespace Telrebex.Flight.Recorder.Manager
 			*/
 			GridFlights.SuspendLayout();
 			GridFlights.DataSource = null;
+			// The list's currency position outlives the binding; after a delete it may lie past the
+			// end, which the rebind below would fail on.
+			((CurrencyManager)BindingContext[_flightStorage.Flights]).Refresh();
 
 			// Génère automatiquement les entrées pour afficher la liste des données à une base temporairement.
 			GridFlights.AutoGenerateColumns = true;

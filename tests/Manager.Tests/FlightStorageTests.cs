@@ -15,16 +15,16 @@ public class FlightStorageTests : IDisposable
     }
 
     [Fact]
-    public void DeleteFlightRemovesTheFlightAndItsFileButNoUnknownFlight()
+    public void DeleteFlightKeepsTheListForAnUnknownFlightOrAFileThatCannotBeDeleted()
     {
         var flight = Flight.FromFile(FlightFiles.WriteFlight(Path.Combine(_folder, "flight.fdr"), 2, "Delete Air"));
         var storage = new FlightStorage(_folder, new List<string>());
         storage.Flights.Add(flight);
 
         Assert.False(storage.DeleteFlight(Guid.NewGuid()));
-        Assert.True(storage.DeleteFlight(flight.Id));
+        flight.DataFullFileName = Directory.CreateDirectory(Path.Combine(_folder, "folder.fdr")).FullName;
+        Assert.False(storage.DeleteFlight(flight.Id));
 
-        Assert.Empty(storage.Flights);
-        Assert.False(File.Exists(flight.DataFullFileName));
+        Assert.Single(storage.Flights);
     }
 }

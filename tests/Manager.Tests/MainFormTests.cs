@@ -136,6 +136,23 @@ public class MainFormTests : IDisposable
     }
 
     [Fact]
+    public void DeleteRemovesTheFlightAfterYesAndKeepsItAfterNo()
+    {
+        StartWithFlights("Alpha", "Bravo", "Charlie");
+        Grid.CurrentCell = Grid.Rows[2].Cells["Airline"];
+        var flight = (Flight)Grid.Rows[2].DataBoundItem;
+        var delete = Ui.Get<ToolStripMenuItem>(_form, "FlightDeleteFlightToolStripMenuItem");
+
+        Ui.AnswerDialogs(dialog => DialogResult.No, delete.PerformClick);
+        Assert.Equal(3, Grid.Rows.Count);
+
+        Ui.AnswerDialogs(dialog => DialogResult.Yes, delete.PerformClick);
+        Assert.Equal(2, Grid.Rows.Count);
+        Assert.False(File.Exists(flight.DataFullFileName));
+        Assert.DoesNotContain(new FlightStorage(Ui.ManagerFolder, null).Flights, f => f.Id == flight.Id);
+    }
+
+    [Fact]
     public void DetailsShowTheFiguresAndEventsInTheChosenUnits()
     {
         _form = Ui.Start();
