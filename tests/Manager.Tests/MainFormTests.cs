@@ -63,7 +63,7 @@ public class MainFormTests : IDisposable
 
         _form = Ui.Start();
 
-        Assert.Equal(new[] { "Stored Air", "New Air" }, Storage.Flights.Select(f => f.Airline).OrderBy(a => a.Length).Reverse().ToArray());
+        Assert.Equal(new[] { "New Air", "Stored Air" }, Storage.Flights.Select(f => f.Airline).OrderBy(a => a).ToArray());
         Assert.False(File.Exists(recording));
         var picked = Storage.Flights.Single(f => f.Airline == "New Air");
         Assert.True(File.Exists(Path.Combine(Ui.FlightsFolder, picked.Id + ".fdr")));
