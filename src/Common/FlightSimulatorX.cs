@@ -28,8 +28,7 @@ namespace Telrebex.Flight.Recorder.Common
         {
             try
             {
-                var fsxRegKey = Registry.LocalMachine.OpenSubKey(RegistryInstallationPath);
-
+                using (var fsxRegKey = Registry.LocalMachine.OpenSubKey(RegistryInstallationPath))
                 if (fsxRegKey != null)
                 {
                     var fsxInstallationPath = (string)fsxRegKey.GetValue(RegistrySetupPath);

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Security;
 using Telrebex.Flight.Recorder.Common;
 using Telrebex.Flight.Recorder.Manager;
 using Telrebex.Flight.Recorder.Units;
@@ -210,9 +211,8 @@ namespace Telrebex.Flight.Recorder.Data
                     // level.
                     if (evt.Altitude >= maxAltitude) { maxAltitude = evt.Altitude; }
                     // Before OUT, the highest fuel seen becomes the block start fuel. Once OUT is
-                    // set, OUT's own fuel fixes the start value, and this line only raises it if
-                    // fuel later goes up.
-                    if (flight.OutTime != new DateTime() && evt.Fuel > maxFuel)
+                    // set, OUT's own fuel fixes the start value.
+                    if (flight.OutTime == new DateTime() && evt.Fuel > maxFuel)
                     {
                         maxFuel = evt.Fuel;
                         outFuel = maxFuel;
@@ -592,8 +592,8 @@ namespace Telrebex.Flight.Recorder.Data
                 writer.WriteLine("<kml xmlns=\"http://www.opengis.net/kml/2.2\">");
                 writer.WriteLine("  <Document>");
                 // Empty header fields leave doubled spaces in the name, and the Replace collapses
-                // one level of them.
-                writer.WriteLine(string.Format("      <name>Flight - {0} - {1} {2} [{3} - {4} {5} {6}]</name>", Units.Convert.TimeToShortDateTimeString(_createdOn, 0, false), _airline, _flightNumber, _aircraftTitle, _aircraftType, _aircraftModel, _tailNumber).Replace("  ", " "));
+                // one level of them. The header texts are escaped so that the name stays XML.
+                writer.WriteLine(string.Format("      <name>Flight - {0} - {1} {2} [{3} - {4} {5} {6}]</name>", Units.Convert.TimeToShortDateTimeString(_createdOn, 0, false), SecurityElement.Escape(_airline), SecurityElement.Escape(_flightNumber), SecurityElement.Escape(_aircraftTitle), SecurityElement.Escape(_aircraftType), SecurityElement.Escape(_aircraftModel), SecurityElement.Escape(_tailNumber)).Replace("  ", " "));
                 writer.WriteLine("      <description>Exported with Telrebex Flight Recorder Manager v{0}</description>", Assembly.GetExecutingAssembly().GetName().Version);
 
                 // KML colours are written as aabbggrr. The 00000000 label colour has zero alpha,
@@ -792,7 +792,9 @@ namespace Telrebex.Flight.Recorder.Data
                                         cEventDescription = "Block IN";
                                         break;
                                     case FlightEventType.Custom:
-                                        cEventDescription = evt.Message;
+                                        // Escaped once as HTML and once as XML, like the markup
+                                        // around it.
+                                        cEventDescription = SecurityElement.Escape(SecurityElement.Escape(evt.Message));
                                         break;
                                     default:
                                         cEventDescription = "Position";

@@ -166,10 +166,12 @@ namespace Telrebex.Flight.Recorder.Manager
 				// The per-user settings key is tried first. The machine-wide install entry is the
 				// fallback when it is missing or holds no location.
 				var installLocation = key != null ? (string) key.GetValue("InstallLocation") : string.Empty;
+				if (key != null) { key.Close(); }
 				if (string.IsNullOrEmpty(installLocation))
 				{
 					key = Registry.LocalMachine.OpenSubKey(FlightKeeperMsiInstallKey, false);
 					installLocation = key != null ? (string) key.GetValue(FlightKeeperMsiInstallLocationValue) : string.Empty;
+					if (key != null) { key.Close(); }
 				}
 				var executable = !string.IsNullOrEmpty(installLocation) ? new FileInfo(Path.Combine(installLocation, FlightKeeperExecutableFileName)) : null;
 				if ((executable == null) || !executable.Exists)
@@ -228,14 +230,18 @@ namespace Telrebex.Flight.Recorder.Manager
 					if (flight != null)
 					{
 						flight.ExportToKml(ExportKmlDialog.FileName, _settings);
-						// The exported file is opened with its associated application. Any failure
-						// in export or launch is swallowed silently.
+						// The exported file is opened with its associated application. A failure to
+						// launch it is swallowed silently; a failed export is reported.
 						Process.Start(ExportKmlDialog.FileName);
 					}
 				}
 			}
-			catch
+			catch (System.ComponentModel.Win32Exception)
 			{
+			}
+			catch (Exception exception)
+			{
+				MessageBoxEx.Show(this, string.Format("Could not export the flight to Google Earth. Error description{0}{0}{1}", Environment.NewLine, exception.Message), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 			}
 			Cursor = Cursors.Default;
 		}
@@ -503,8 +509,9 @@ namespace Telrebex.Flight.Recorder.Manager
 				{
 					ImportFlights(ImportFlightDialog.FileNames);
 				}
-				catch
+				catch (Exception exception)
 				{
+					MessageBoxEx.Show(this, string.Format("There was a problem importing the flights:{0}{0}{1}", Environment.NewLine, exception.Message), Text, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 				}
             }
             Cursor = Cursors.Default;
@@ -957,6 +964,8 @@ namespace Telrebex.Flight.Recorder.Manager
                     {
                         flightRecordings.Clear();
                     }
+                    // The store was not saved, so the originals are kept for the next start.
+                    recordedFiles.Clear();
 
                     string message;
                     if (exception.InnerException == null)
@@ -1083,13 +1092,14 @@ namespace Telrebex.Flight.Recorder.Manager
                 {
                     return;
                 }
-                // Every failure is swallowed here, so a bad argument never stops startup or the
+                // Every failure is caught here, so a bad argument never stops startup or the
                 // handling of a forwarded message. Per-file errors are still reported inside
                 // ImportFlights.
                 ImportFlights(files.ToArray());                
             }
-            catch
+            catch (Exception exception)
             {
+                MessageBoxEx.Show(this, string.Format("There was a problem importing the flights:{0}{0}{1}", Environment.NewLine, exception.Message), Text, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
         }
 

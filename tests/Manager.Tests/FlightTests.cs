@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Telrebex.Flight.Recorder;
 using Telrebex.Flight.Recorder.Manager;
 using Telrebex.Flight.Recorder.Units;
@@ -74,12 +75,14 @@ public class FlightTests : IDisposable
     }
 
     [Fact]
-    public void FuelWithoutBlockEventsIsClampedAtZero()
+    public void BlockFuelStartsAtTheHighestFuelBeforeOutAndIsClampedAtZero()
     {
-        var flight = Read(Event(FlightEventType.Position, 0, 5000), Event(FlightEventType.Position, 1, 4000));
+        var withoutOut = Read(Event(FlightEventType.Position, 0, 5000), Event(FlightEventType.Position, 1, 4000));
+        var refuelled = Read(Event(FlightEventType.OUT, 0, 4000), Event(FlightEventType.Position, 1, 6000), Event(FlightEventType.IN, 2, 5000));
 
-        Assert.Equal(0, flight.BlockFuel);
-        Assert.Equal(0, flight.FlightFuel);
+        Assert.Equal(1000, withoutOut.BlockFuel);
+        Assert.Equal(0, refuelled.BlockFuel);
+        Assert.Equal(0, refuelled.FlightFuel);
     }
 
     [Fact]
@@ -101,18 +104,19 @@ public class FlightTests : IDisposable
     [Fact]
     public void KmlExportWritesTheTrackAndPlacemarksInTheChosenUnits()
     {
-        var flight = Flight.FromFile(WriteFlight(Path.Combine(_folder, "flight.fdr"), 2, "Kml Air", "Top of climb"));
+        var flight = Flight.FromFile(WriteFlight(Path.Combine(_folder, "flight.fdr"), 2, "Kml & Air", "Top of <climb>"));
         var settings = new Settings(Point.Empty, Size.Empty, FormWindowState.Normal, string.Empty) { FuelWeightUnit = FuelWeightUnit.Kilogramms, AltitudeUnit = AltitudeUnit.Meter, ShowLocalTimes = false };
         var kmlFile = Path.Combine(_folder, "flight.kml");
 
         flight.ExportToKml(kmlFile, settings);
 
         var kml = File.ReadAllText(kmlFile);
+        Assert.StartsWith("Flight - 12/01/2026 10:00 - Kml & Air", XDocument.Parse(kml).Descendants().First(e => e.Name.LocalName == "name").Value);
         Assert.Contains("<coordinates>", kml);
         Assert.Contains("8,48,10668", kml);
         Assert.Equal(6, Regex.Matches(kml, "<Placemark>").Count);
         Assert.Contains("<name>10:04 @ N47°30'00\"/E8°00'00\" [Takeoff]</name>", kml);
-        Assert.Contains("&lt;strong&gt;Top of climb&lt;/strong&gt;", kml);
+        Assert.Contains("&lt;strong&gt;Top of &amp;lt;climb&amp;gt;&lt;/strong&gt;", kml);
         Assert.Contains("5,443 kg", kml);
         Assert.Contains("10,668 m", kml);
     }

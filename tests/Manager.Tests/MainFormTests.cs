@@ -75,6 +75,17 @@ public class MainFormTests : IDisposable
     }
 
     [Fact]
+    public void StartKeepsTheRecordingsWhenTheDatabaseCannotBeSaved()
+    {
+        Directory.CreateDirectory(Path.Combine(Ui.ManagerFolder, "Flights.db"));
+        var recording = FlightFiles.WriteFlight(Path.Combine(Ui.AirbusFolder, "new.fdr"), 2, "New Air");
+
+        _form = Ui.Start();
+
+        Assert.True(File.Exists(recording));
+    }
+
+    [Fact]
     public void ImportTakesBothFileVersionsAndReportsAnUnsupportedFile()
     {
         _form = Ui.Start();
