@@ -66,7 +66,7 @@ namespace Telrebex.Flight.Recorder.Data
 
                             // The divisor estimates the number of events and only sets the
                             // starting capacity. A wrong estimate costs reallocations, not data.
-                            _flightEvents = new List<FlightEvent>((int)(fileStream.Length - 319) / 260);
+                            _flightEvents = new List<FlightEvent>((int)(fileStream.Length - FlightFileHeaderV1.Size) / FlightEventV1.Size);
                             // The version 1 header is read only to move past it; its contents were
                             // already taken in FromFile.
                             ReadStructure<FlightFileHeaderV1>(fileStream);
@@ -106,7 +106,7 @@ namespace Telrebex.Flight.Recorder.Data
                         {
                             // Current layout: the records map directly onto FlightEvent with no
                             // field conversion. The capacity is again only an estimate.
-                            _flightEvents = new List<FlightEvent>((int)(fileStream.Length - 327) / 268);
+                            _flightEvents = new List<FlightEvent>((int)(fileStream.Length - FlightFileHeader.Size) / FlightEvent.Size);
 
                             ReadStructure<FlightFileHeader>(fileStream);
                             while (fileStream.Length != fileStream.Position)
@@ -749,7 +749,7 @@ namespace Telrebex.Flight.Recorder.Data
                         // KML takes longitude first, then latitude, then altitude. Feet are
                         // converted to metres with 0.3048. The invariant culture keeps a dot as
                         // the decimal separator, since a comma would split the coordinate tuple.
-                        writer.WriteLine("                  {0},{1},{2}", evt.Longitude.ToString(CultureInfo.InvariantCulture), evt.Latitude.ToString(CultureInfo.InvariantCulture), (evt.Altitude * 0.3048).ToString(CultureInfo.InvariantCulture));
+                        writer.WriteLine("                  {0},{1},{2}", evt.Longitude.ToString(CultureInfo.InvariantCulture), evt.Latitude.ToString(CultureInfo.InvariantCulture), (evt.Altitude * Units.Convert.FeetToMeter).ToString(CultureInfo.InvariantCulture));
                     }
                     writer.WriteLine("              </coordinates>");
                     writer.WriteLine("          </LineString>");
@@ -849,7 +849,7 @@ namespace Telrebex.Flight.Recorder.Data
                             writer.WriteLine("                  <coordinates>");
                             // The same coordinate order, metre conversion and invariant formatting
                             // as the track line, so each marker sits on the line.
-                            writer.WriteLine("                      {0},{1},{2}", evt.Longitude.ToString(CultureInfo.InvariantCulture), evt.Latitude.ToString(CultureInfo.InvariantCulture), (evt.Altitude * 0.3048).ToString(CultureInfo.InvariantCulture));
+                            writer.WriteLine("                      {0},{1},{2}", evt.Longitude.ToString(CultureInfo.InvariantCulture), evt.Latitude.ToString(CultureInfo.InvariantCulture), (evt.Altitude * Units.Convert.FeetToMeter).ToString(CultureInfo.InvariantCulture));
                             writer.WriteLine("                  </coordinates>");
                             writer.WriteLine("              </Point>");
                             writer.WriteLine("          </Placemark>");

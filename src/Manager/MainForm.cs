@@ -546,7 +546,7 @@ namespace Telrebex.Flight.Recorder.Manager
                     // name, so two recordings with the same file name never collide in the flights
                     // folder. A second import of the same recording gives the same name, File.Copy
                     // then throws, and the catch below reports it as a failed import.
-                    flight.DataFileName = string.Format("{0}.{1}", flight.Id.ToString(), "fdr");
+                    flight.DataFileName = string.Format("{0}.{1}", flight.Id, Flight.FlightFileExtension);
                     flight.DataFullFileName = Path.Combine(_flightsFolder.FullName, flight.DataFileName);
                     // The file is copied before the flight is added to the list. If the copy
                     // throws, the list and the folder stay consistent because the flight is never
@@ -931,7 +931,7 @@ namespace Telrebex.Flight.Recorder.Manager
                         // The stored copy takes the Id-based name, so the copy in the flights
                         // folder is the one the manager owns. The original path is kept in
                         // recordedFiles and deleted further down once the copy exists.
-                        flight.DataFileName = string.Format("{0}.{1}", flight.Id, "fdr");
+                        flight.DataFileName = string.Format("{0}.{1}", flight.Id, Flight.FlightFileExtension);
                         var fileName = Path.Combine(_flightsFolder.FullName, flight.DataFileName);
                         // A file left over from an earlier failed run under the same Id is removed
                         // first, because File.Copy does not overwrite an existing file.
