@@ -53,7 +53,6 @@ namespace Telrebex.Flight.Recorder.Data
                 // the bytes.
                 if (fileVersion.Version < FlightFileFormatMinVersion || fileVersion.Version > FlightFileFormatVersion)
                 {
-                    fileStream.Dispose();
                     throw new NotSupportedException(string.Format("The flight data file version '{0}' is not supported.", fileVersion.Version));
                 }
 
@@ -117,8 +116,6 @@ namespace Telrebex.Flight.Recorder.Data
                             break;
                         }
                 }
-
-                fileStream.Dispose();
             }
         }
 
@@ -137,7 +134,6 @@ namespace Telrebex.Flight.Recorder.Data
                 var fileVersion = ReadStructure<FlightFileHeaderVersion>(fileStream);
                 if (fileVersion.Version < FlightFileFormatMinVersion || fileVersion.Version > FlightFileFormatVersion)
                 {
-                    fileStream.Dispose();
                     throw new NotSupportedException(string.Format("The flight data file version '{0}' is not supported.", fileVersion.Version));
                 }
 
@@ -177,8 +173,6 @@ namespace Telrebex.Flight.Recorder.Data
                                  PaxWeight = header.AircraftDetails.PaxWeight,
                                  CargoWeight = header.AircraftDetails.CargoWeight
                              };
-
-                fileStream.Dispose();
             }
 
             // Reading FlightEvents triggers the lazy load, which opens the file a second time. If

@@ -531,7 +531,7 @@ namespace Telrebex.Flight.Recorder.Manager
 
 			// Déclaration et initialisation des variables locales.
 			var selectedFlightId = Guid.Empty;
-            var importedFlights = new System.Collections.Generic.List<Flight>(files.Length);
+            var importedFlights = new List<Flight>(files.Length);
 
             // Detaching the grid before Flights grows keeps the bound grid from reacting to each
             // Add. InitializeFlightsView rebinds it once the batch is finished.

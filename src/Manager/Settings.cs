@@ -131,10 +131,7 @@ namespace Telrebex.Flight.Recorder.Manager
                 // The binder limits which types the file may ask to create, so only Settings and
                 // its simple field types are accepted.
                 var binaryFormatter = new BinaryFormatter { Binder = new SettingsBinder() };
-                var settings = binaryFormatter.Deserialize(fs) as Settings;
-                fs.Dispose();
-
-                return settings;
+                return binaryFormatter.Deserialize(fs) as Settings;
             }
         }
 
@@ -148,7 +145,6 @@ namespace Telrebex.Flight.Recorder.Manager
             {
                 var binaryFormatter = new BinaryFormatter();
                 binaryFormatter.Serialize(fs, this);
-                fs.Dispose();
             }
         }
 

@@ -311,19 +311,17 @@ namespace Telrebex.Flight.Recorder.Units
 		}
 
 		/// <summary>
-		/// Works on a copy so the shifted value is used only for display. The output uses the
-		/// culture's short date and time patterns.
+		/// zone is added only when showLocal is set. The output uses the culture's short date and
+		/// time patterns.
 		/// </summary>
 		public static string TimeToShortDateTimeString(DateTime time, int zone, bool showLocal)
 		{
-			DateTime t = time;
-
 			if (showLocal)
 			{
-				t = time.AddMinutes(zone);
+				time = time.AddMinutes(zone);
 			}
 
-			return String.Format("{0} {1}", t.ToShortDateString(), t.ToShortTimeString());
+			return String.Format("{0} {1}", time.ToShortDateString(), time.ToShortTimeString());
 		}
 	}
 }
