@@ -9,8 +9,8 @@ namespace Telrebex.Flight.Recorder.Units
 		public const double KnotsToKilometerPerHour = 1.852;
 		public const double KnotsToMilesPerHour = 1.150779;
 		public const double NauticalMilesToKilometer = 1.852;
-		public const double PoundsToGallonsAvgas = 6.0;
-		public const double PoundsToGallonsJetA = 6.69921875;
+		public const double GallonsAvgasToPounds = 6.0;
+		public const double GallonsJetAToPounds = 6.69921875;
 		public const double PoundsToKilogramm = 0.4536;
 
 		public static string AircraftWeightToString(int weight, AircraftWeightUnit sourceUnit, AircraftWeightUnit destinationUnit, bool withAbbreviation)
@@ -104,15 +104,15 @@ namespace Telrebex.Flight.Recorder.Units
 			switch (sourceUnit)
 			{
 				case FuelWeightUnit.Kilogramms: weight = (int)(weight / PoundsToKilogramm); break;
-				case FuelWeightUnit.GallonsAvgas: weight = (int)(weight * PoundsToGallonsAvgas); break;
-				case FuelWeightUnit.GallonsJetA: weight = (int)(weight * PoundsToGallonsJetA); break;
+				case FuelWeightUnit.GallonsAvgas: weight = (int)(weight * GallonsAvgasToPounds); break;
+				case FuelWeightUnit.GallonsJetA: weight = (int)(weight * GallonsJetAToPounds); break;
 			}
 
 			switch (destinationUnit)
 			{
 				case FuelWeightUnit.Kilogramms: weight = (int)(weight * PoundsToKilogramm); break;
-				case FuelWeightUnit.GallonsAvgas: weight = (int)(weight / PoundsToGallonsAvgas); break;
-				case FuelWeightUnit.GallonsJetA: weight = (int)(weight / PoundsToGallonsJetA); break;
+				case FuelWeightUnit.GallonsAvgas: weight = (int)(weight / GallonsAvgasToPounds); break;
+				case FuelWeightUnit.GallonsJetA: weight = (int)(weight / GallonsJetAToPounds); break;
 			}
 
 			return weight;
