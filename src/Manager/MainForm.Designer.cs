@@ -42,7 +42,7 @@ namespace Telrebex.Flight.Recorder.Manager
         private System.Windows.Forms.ToolStripButton DeleteFlightToolStripButton;
         private System.Windows.Forms.ToolStripButton ExportFlightToKmlToolStripButton;
         private System.Windows.Forms.ToolStripSeparator ToolStripSeparator1;
-        private System.Windows.Forms.ToolStripMenuItem UnitsTimeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem UnitsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UnitsFuelWeightToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UnitsFuelWeightPoundsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UnitsFuelWeightKilogrammsToolStripMenuItem;
@@ -70,8 +70,7 @@ namespace Telrebex.Flight.Recorder.Manager
         private System.Windows.Forms.ToolStripMenuItem UnitsSpeedKnotsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UnitsSpeedKilometerPerHourToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UnitsSpeedMilesPerHourToolStripMenuItem;
-        private System.Windows.Forms.ToolStripStatusLabel MainStatusBarLabel;
-        private System.Windows.Forms.ToolStripMenuItem timeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem UnitsTimeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UnitsTimeUtcToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UnitsTimeLocalToolStripMenuItem;
         private System.Windows.Forms.Label SummaryDividerLabel;
@@ -128,8 +127,8 @@ namespace Telrebex.Flight.Recorder.Manager
             this.FileExportFlightToFlightKeeperToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FileToolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.FileImportFlightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.UnitsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.UnitsTimeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.timeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.UnitsTimeUtcToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.UnitsTimeLocalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.UnitsAltitudeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -208,7 +207,7 @@ namespace Telrebex.Flight.Recorder.Manager
             this.MainFormMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.FileToolStripMenuItem,
             this.FlightToolStripMenuItem,
-            this.UnitsTimeToolStripMenuItem,
+            this.UnitsToolStripMenuItem,
             this.HelpToolStripMenuItem});
             this.MainFormMenuStrip.Location = new System.Drawing.Point(0, 0);
             this.MainFormMenuStrip.Name = "MainFormMenuStrip";
@@ -323,10 +322,10 @@ namespace Telrebex.Flight.Recorder.Manager
             this.FileImportFlightToolStripMenuItem.Text = "Import Flights";
             this.FileImportFlightToolStripMenuItem.Click += new System.EventHandler(this.ImportFlightToolStripButtonClick);
             // 
-            // UnitsTimeToolStripMenuItem
+            // UnitsToolStripMenuItem
             // 
-            this.UnitsTimeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.timeToolStripMenuItem,
+            this.UnitsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.UnitsTimeToolStripMenuItem,
             this.UnitsAltitudeToolStripMenuItem,
             this.UnitsDistanceToolStripMenuItem,
             this.UnitsSpeedToolStripMenuItem,
@@ -334,19 +333,19 @@ namespace Telrebex.Flight.Recorder.Manager
             this.UnitsFuelWeightToolStripMenuItem,
             this.UnitsTemperatureToolStripMenuItem,
             this.UnitsPressureToolStripMenuItem});
-            this.UnitsTimeToolStripMenuItem.Name = "UnitsTimeToolStripMenuItem";
-            this.UnitsTimeToolStripMenuItem.Size = new System.Drawing.Size(46, 20);
-            this.UnitsTimeToolStripMenuItem.Text = "&Units";
+            this.UnitsToolStripMenuItem.Name = "UnitsToolStripMenuItem";
+            this.UnitsToolStripMenuItem.Size = new System.Drawing.Size(46, 20);
+            this.UnitsToolStripMenuItem.Text = "&Units";
             // 
-            // timeToolStripMenuItem
+            // UnitsTimeToolStripMenuItem
             // 
-            this.timeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.UnitsTimeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.UnitsTimeUtcToolStripMenuItem,
             this.UnitsTimeLocalToolStripMenuItem});
-            this.timeToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("timeToolStripMenuItem.Image")));
-            this.timeToolStripMenuItem.Name = "timeToolStripMenuItem";
-            this.timeToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
-            this.timeToolStripMenuItem.Text = "&Time";
+            this.UnitsTimeToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("UnitsTimeToolStripMenuItem.Image")));
+            this.UnitsTimeToolStripMenuItem.Name = "UnitsTimeToolStripMenuItem";
+            this.UnitsTimeToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
+            this.UnitsTimeToolStripMenuItem.Text = "&Time";
             // 
             // UnitsTimeUtcToolStripMenuItem
             // 
