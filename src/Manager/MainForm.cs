@@ -917,8 +917,8 @@ namespace Telrebex.Flight.Recorder.Manager
             StatusStripPanel.Text = "Checking for new recorded flights. Please wait ...";
 
             List<Flight> flightRecordings = null;
-            // New recordings are picked up only while no simulator is running, presumably so that
-            // a recording still being written is not moved.
+            // New recordings are picked up only while no simulator is running, so that a recording
+            // still being written is not moved.
             if (!IsFlightSimulatorRunning())
             {
                 var recordedFiles = new List<string>();
