@@ -164,45 +164,45 @@ namespace Telrebex.Flight.Recorder.Manager
                     break;
 
                 case "Value":
-                    var value2 = e.Value as string;
+                    var text = e.Value as string;
                     // A non-empty message template wins over the typed value. Tokens %1 to %9 are
                     // replaced with values formatted in the user's units, with unit suffixes,
                     // while the grid columns show bare numbers.
                     if (!String.IsNullOrEmpty(fe.Message))
                     {
-                        value2 = fe.Message;
+                        text = fe.Message;
 
                         // %1 takes the same time zone choice as the visible time column, so
                         // message text and the Time column agree.
-                        value2 = value2.Replace("%1", (_settings.ShowLocalTimes ? data.TimeLocal.ToShortTimeString() : data.TimeUtc.ToShortTimeString()));
-                        value2 = value2.Replace("%2", Units.Convert.FuelWeightToString(fe.Fuel, FuelWeightUnit.Pounds, _settings.FuelWeightUnit, true));
-                        value2 = value2.Replace("%3", Units.Convert.AltitudeToString(fe.Altitude, AltitudeUnit.Feet, _settings.AltitudeUnit, true));
-                        value2 = value2.Replace("%4", Units.Convert.SpeedToString(fe.IAS, SpeedUnit.Knots, _settings.SpeedUnit, true));
-                        value2 = value2.Replace("%5", Units.Convert.TemperatureToString(fe.OAT, TemperatureUnit.Celsius, _settings.TemperatureUnit, true));
+                        text = text.Replace("%1", (_settings.ShowLocalTimes ? data.TimeLocal.ToShortTimeString() : data.TimeUtc.ToShortTimeString()));
+                        text = text.Replace("%2", Units.Convert.FuelWeightToString(fe.Fuel, FuelWeightUnit.Pounds, _settings.FuelWeightUnit, true));
+                        text = text.Replace("%3", Units.Convert.AltitudeToString(fe.Altitude, AltitudeUnit.Feet, _settings.AltitudeUnit, true));
+                        text = text.Replace("%4", Units.Convert.SpeedToString(fe.IAS, SpeedUnit.Knots, _settings.SpeedUnit, true));
+                        text = text.Replace("%5", Units.Convert.TemperatureToString(fe.OAT, TemperatureUnit.Celsius, _settings.TemperatureUnit, true));
                         // Wind is padded to three digits of heading and two of speed. Example:
                         // heading 50 and speed 7 give "050/07".
-                        value2 = value2.Replace("%6", String.Format("{0:000}/{1:00}", fe.WindHeading, fe.WindSpeed));
+                        text = text.Replace("%6", String.Format("{0:000}/{1:00}", fe.WindHeading, fe.WindSpeed));
                         // Latitude and longitude are cast to decimal for conversion, so values
                         // outside decimal's range would throw here.
-                        value2 = value2.Replace("%7", String.Format("{0} / {1}", GpsCoordinate.LatitudeFromDecimal((decimal) fe.Latitude).ToString("D"), GpsCoordinate.LongitudeFromDecimal((decimal) fe.Longitude).ToString("D")));
+                        text = text.Replace("%7", String.Format("{0} / {1}", GpsCoordinate.LatitudeFromDecimal((decimal) fe.Latitude).ToString("D"), GpsCoordinate.LongitudeFromDecimal((decimal) fe.Longitude).ToString("D")));
                         // Gross weight for the %8 token is rebuilt as zero fuel weight plus this
                         // event's fuel, both in pounds. Example: ZFW 120000 plus fuel 15000 gives
                         // 135000 lb before converting to the user's weight unit.
-                        value2 = value2.Replace("%8", Units.Convert.AircraftWeightToString(_flight.ZeroFuelWeight + data.Fuel, AircraftWeightUnit.Pounds, _settings.AircraftWeightUnit, true));
-                        value2 = value2.Replace("%9", Units.Convert.AircraftWeightToString(_flight.ZeroFuelWeight, AircraftWeightUnit.Pounds, _settings.AircraftWeightUnit, true));
+                        text = text.Replace("%8", Units.Convert.AircraftWeightToString(_flight.ZeroFuelWeight + data.Fuel, AircraftWeightUnit.Pounds, _settings.AircraftWeightUnit, true));
+                        text = text.Replace("%9", Units.Convert.AircraftWeightToString(_flight.ZeroFuelWeight, AircraftWeightUnit.Pounds, _settings.AircraftWeightUnit, true));
                     }
                     else
                     {
                         switch (fe.ValueType)
                         {
                             case FlightEventValueType.String:
-                                value2 = fe.StringValue;
+                                text = fe.StringValue;
                                 break;
 
                             case FlightEventValueType.Int:
                                 // Integers use the invariant culture, so no group separators
                                 // appear whatever the user's locale.
-                                value2 = fe.NumberValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                                text = fe.NumberValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
                                 break;
 
                             case FlightEventValueType.Double:
@@ -211,23 +211,23 @@ namespace Telrebex.Flight.Recorder.Manager
                                 // fixed decimals in the current culture.
                                 if (fe.EventType == FlightEventType.Pressure || fe.EventType ==  FlightEventType.Altimeter)
                                 {
-                                    value2 = Units.Convert.PressureToString(fe.DoubleValue, PressureUnit.InchesOfMercury, _settings.PressureUnit, true);
+                                    text = Units.Convert.PressureToString(fe.DoubleValue, PressureUnit.InchesOfMercury, _settings.PressureUnit, true);
                                 }
                                 else
                                 {
-                                    value2 = fe.DoubleValue.ToString("0.00");
+                                    text = fe.DoubleValue.ToString("0.00");
                                 }
                                 break;
 
                             case FlightEventValueType.Boolean:
                                 // Boolean events keep their state in NumberValue, where any
                                 // non-zero value means On.
-                                value2 = (fe.NumberValue != 0 ? "On" : "Off");
+                                text = (fe.NumberValue != 0 ? "On" : "Off");
                                 break;
                         }
                     }
 
-                    e.Value = value2;
+                    e.Value = text;
                     break;
             }
         }
