@@ -17,16 +17,16 @@ namespace Telrebex.Flight.Recorder.Manager
         private System.Windows.Forms.ToolStripMenuItem DeleteFlightToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ExportFlightToFlightKeeperToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ExportFlightToKmlToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem FileExportFlightToFlightKeeperToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator FileToolStripSeparator3;
-        private System.Windows.Forms.ToolStripMenuItem FileExportFlightToKmlToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem FileImportFlightToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator FileToolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem FlightExportFlightToFlightKeeperToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator FlightToolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem FlightExportFlightToKmlToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem FlightImportFlightToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator FlightToolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem FlightDeleteFlightToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem FlightShowFlightDetailsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem FlightSaveFlightAsToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator FlightContextMenuToolStripSeparator2;
-        private System.Windows.Forms.ToolStripSeparator FileToolStripSeparator1;
+        private System.Windows.Forms.ToolStripSeparator FlightToolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem FlightToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ShowFlightDetailsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SaveFlightAsToolStripMenuItem;
@@ -120,13 +120,13 @@ namespace Telrebex.Flight.Recorder.Manager
             this.FlightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FlightShowFlightDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FlightSaveFlightAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.FileToolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.FlightToolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.FlightDeleteFlightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.FileToolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.FileExportFlightToKmlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.FileExportFlightToFlightKeeperToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.FileToolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.FileImportFlightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FlightToolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.FlightExportFlightToKmlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FlightToolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.FlightImportFlightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.UnitsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.UnitsTimeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.UnitsTimeUtcToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -237,13 +237,13 @@ namespace Telrebex.Flight.Recorder.Manager
             this.FlightToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.FlightShowFlightDetailsToolStripMenuItem,
             this.FlightSaveFlightAsToolStripMenuItem,
-            this.FileToolStripSeparator1,
+            this.FlightToolStripSeparator1,
             this.FlightDeleteFlightToolStripMenuItem,
-            this.FileToolStripSeparator2,
-            this.FileExportFlightToKmlToolStripMenuItem,
-            this.FileExportFlightToFlightKeeperToolStripMenuItem,
-            this.FileToolStripSeparator3,
-            this.FileImportFlightToolStripMenuItem});
+            this.FlightToolStripSeparator2,
+            this.FlightExportFlightToKmlToolStripMenuItem,
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem,
+            this.FlightToolStripSeparator3,
+            this.FlightImportFlightToolStripMenuItem});
             this.FlightToolStripMenuItem.Name = "FlightToolStripMenuItem";
             this.FlightToolStripMenuItem.Size = new System.Drawing.Size(49, 20);
             this.FlightToolStripMenuItem.Text = "Fli&ght";
@@ -268,10 +268,10 @@ namespace Telrebex.Flight.Recorder.Manager
             this.FlightSaveFlightAsToolStripMenuItem.Text = "Save Flight As";
             this.FlightSaveFlightAsToolStripMenuItem.Click += new System.EventHandler(this.SaveFlightAsToolStripButtonClick);
             // 
-            // FileToolStripSeparator1
+            // FlightToolStripSeparator1
             // 
-            this.FileToolStripSeparator1.Name = "FileToolStripSeparator1";
-            this.FileToolStripSeparator1.Size = new System.Drawing.Size(279, 6);
+            this.FlightToolStripSeparator1.Name = "FlightToolStripSeparator1";
+            this.FlightToolStripSeparator1.Size = new System.Drawing.Size(279, 6);
             // 
             // FlightDeleteFlightToolStripMenuItem
             // 
@@ -283,44 +283,44 @@ namespace Telrebex.Flight.Recorder.Manager
             this.FlightDeleteFlightToolStripMenuItem.Text = "&Delete Flight";
             this.FlightDeleteFlightToolStripMenuItem.Click += new System.EventHandler(this.DeleteFlightToolStripButtonClick);
             // 
-            // FileToolStripSeparator2
+            // FlightToolStripSeparator2
             // 
-            this.FileToolStripSeparator2.Name = "FileToolStripSeparator2";
-            this.FileToolStripSeparator2.Size = new System.Drawing.Size(279, 6);
+            this.FlightToolStripSeparator2.Name = "FlightToolStripSeparator2";
+            this.FlightToolStripSeparator2.Size = new System.Drawing.Size(279, 6);
             // 
-            // FileExportFlightToKmlToolStripMenuItem
+            // FlightExportFlightToKmlToolStripMenuItem
             // 
-            this.FileExportFlightToKmlToolStripMenuItem.Enabled = false;
-            this.FileExportFlightToKmlToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("FileExportFlightToKmlToolStripMenuItem.Image")));
-            this.FileExportFlightToKmlToolStripMenuItem.Name = "FileExportFlightToKmlToolStripMenuItem";
-            this.FileExportFlightToKmlToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Control)));
-            this.FileExportFlightToKmlToolStripMenuItem.Size = new System.Drawing.Size(282, 22);
-            this.FileExportFlightToKmlToolStripMenuItem.Text = "&Export Flight to Google Earth";
-            this.FileExportFlightToKmlToolStripMenuItem.Click += new System.EventHandler(this.ExportFlightToKmlToolStripButtonClick);
+            this.FlightExportFlightToKmlToolStripMenuItem.Enabled = false;
+            this.FlightExportFlightToKmlToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("FlightExportFlightToKmlToolStripMenuItem.Image")));
+            this.FlightExportFlightToKmlToolStripMenuItem.Name = "FlightExportFlightToKmlToolStripMenuItem";
+            this.FlightExportFlightToKmlToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Control)));
+            this.FlightExportFlightToKmlToolStripMenuItem.Size = new System.Drawing.Size(282, 22);
+            this.FlightExportFlightToKmlToolStripMenuItem.Text = "&Export Flight to Google Earth";
+            this.FlightExportFlightToKmlToolStripMenuItem.Click += new System.EventHandler(this.ExportFlightToKmlToolStripButtonClick);
             // 
-            // FileExportFlightToFlightKeeperToolStripMenuItem
+            // FlightExportFlightToFlightKeeperToolStripMenuItem
             // 
-            this.FileExportFlightToFlightKeeperToolStripMenuItem.Enabled = false;
-            this.FileExportFlightToFlightKeeperToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("FileExportFlightToFlightKeeperToolStripMenuItem.Image")));
-            this.FileExportFlightToFlightKeeperToolStripMenuItem.Name = "FileExportFlightToFlightKeeperToolStripMenuItem";
-            this.FileExportFlightToFlightKeeperToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.K | System.Windows.Forms.Keys.Control)));
-            this.FileExportFlightToFlightKeeperToolStripMenuItem.Size = new System.Drawing.Size(282, 22);
-            this.FileExportFlightToFlightKeeperToolStripMenuItem.Text = "Export Flight to FS Flight &Keeper";
-            this.FileExportFlightToFlightKeeperToolStripMenuItem.Click += new System.EventHandler(this.ExportFlightToFlightKeeperToolStripButtonClick);
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem.Enabled = false;
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("FlightExportFlightToFlightKeeperToolStripMenuItem.Image")));
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem.Name = "FlightExportFlightToFlightKeeperToolStripMenuItem";
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.K | System.Windows.Forms.Keys.Control)));
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem.Size = new System.Drawing.Size(282, 22);
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem.Text = "Export Flight to FS Flight &Keeper";
+            this.FlightExportFlightToFlightKeeperToolStripMenuItem.Click += new System.EventHandler(this.ExportFlightToFlightKeeperToolStripButtonClick);
             // 
-            // FileToolStripSeparator3
+            // FlightToolStripSeparator3
             // 
-            this.FileToolStripSeparator3.Name = "FileToolStripSeparator3";
-            this.FileToolStripSeparator3.Size = new System.Drawing.Size(279, 6);
+            this.FlightToolStripSeparator3.Name = "FlightToolStripSeparator3";
+            this.FlightToolStripSeparator3.Size = new System.Drawing.Size(279, 6);
             // 
-            // FileImportFlightToolStripMenuItem
+            // FlightImportFlightToolStripMenuItem
             // 
-            this.FileImportFlightToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("FileImportFlightToolStripMenuItem.Image")));
-            this.FileImportFlightToolStripMenuItem.Name = "FileImportFlightToolStripMenuItem";
-            this.FileImportFlightToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.I | System.Windows.Forms.Keys.Control)));
-            this.FileImportFlightToolStripMenuItem.Size = new System.Drawing.Size(282, 22);
-            this.FileImportFlightToolStripMenuItem.Text = "Import Flights";
-            this.FileImportFlightToolStripMenuItem.Click += new System.EventHandler(this.ImportFlightToolStripButtonClick);
+            this.FlightImportFlightToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("FlightImportFlightToolStripMenuItem.Image")));
+            this.FlightImportFlightToolStripMenuItem.Name = "FlightImportFlightToolStripMenuItem";
+            this.FlightImportFlightToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.I | System.Windows.Forms.Keys.Control)));
+            this.FlightImportFlightToolStripMenuItem.Size = new System.Drawing.Size(282, 22);
+            this.FlightImportFlightToolStripMenuItem.Text = "Import Flights";
+            this.FlightImportFlightToolStripMenuItem.Click += new System.EventHandler(this.ImportFlightToolStripButtonClick);
             // 
             // UnitsToolStripMenuItem
             // 

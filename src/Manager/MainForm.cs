@@ -447,8 +447,8 @@ namespace Telrebex.Flight.Recorder.Manager
                 FlightShowFlightDetailsToolStripMenuItem.Enabled = false;
 				FlightSaveFlightAsToolStripMenuItem.Enabled = false;
             	FlightDeleteFlightToolStripMenuItem.Enabled = false;
-				FileExportFlightToKmlToolStripMenuItem.Enabled = false;
-            	FileExportFlightToFlightKeeperToolStripMenuItem.Enabled = false;
+				FlightExportFlightToKmlToolStripMenuItem.Enabled = false;
+            	FlightExportFlightToFlightKeeperToolStripMenuItem.Enabled = false;
 
 				ShowFlightDetailsToolStripMenuItem.Enabled = false;
 				SaveFlightAsToolStripMenuItem.Enabled = false;
@@ -467,8 +467,8 @@ namespace Telrebex.Flight.Recorder.Manager
 			FlightShowFlightDetailsToolStripMenuItem.Enabled = true;
 			FlightSaveFlightAsToolStripMenuItem.Enabled = true;
         	FlightDeleteFlightToolStripMenuItem.Enabled = true;
-			FileExportFlightToKmlToolStripMenuItem.Enabled = true;
-        	FileExportFlightToFlightKeeperToolStripMenuItem.Enabled = true;
+			FlightExportFlightToKmlToolStripMenuItem.Enabled = true;
+        	FlightExportFlightToFlightKeeperToolStripMenuItem.Enabled = true;
 
         	ShowFlightDetailsToolStripMenuItem.Enabled = true;
         	SaveFlightAsToolStripMenuItem.Enabled = true;
